@@ -61,6 +61,10 @@ internal sealed class _SmallBasicProgram
 				TextWindow.ForegroundColor = "White";
 				TextWindow.WriteLine("El término medio, ¿está incluido en el sujeto, es decir se agota todo en él? 1 para sí.");
 				incluidosujeto = TextWindow.Read();
+				if (!Primitive.ConvertToBoolean(incluidosujeto == (Primitive)"1"))
+				{
+					incluidosujeto = 2.0;
+				}
 				if (!(Primitive.ConvertToBoolean(extranopredicado == (Primitive)1.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)2.0)))
 				{
 					Program.Delay(2000.0);
