@@ -73,12 +73,13 @@ public class GraphicsTest
 	}
 }
 
-// An X display of its own, under Xvfb, for a test's runs of the program.
+// An X display of its own, under Xvfb, for a test's runs of the program. The display must not reset
+// when its last client leaves: a run that connects during a reset would find no display.
 internal sealed class Display : IDisposable
 {
 	public const string Terms = "Hombre\nMortal\nAnimal\n";
 
-	private readonly Process _xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -nolisten tcp") { RedirectStandardOutput = true });
+	private readonly Process _xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -nolisten tcp -noreset") { RedirectStandardOutput = true });
 
 	private readonly string _name;
 
