@@ -41,7 +41,7 @@ internal sealed class _SmallBasicProgram
 			TextWindow.ForegroundColor = "Green";
 			TextWindow.WriteLine("Escriba 1 para sí. Cualquier otro caracter se interpretará como no");
 			extranosujeto = TextWindow.Read();
-			if (!Primitive.ConvertToBoolean(extranosujeto == (Primitive)"1"))
+			if (!Primitive.ConvertToBoolean(extranosujeto == "1"))
 			{
 				extranosujeto = 2.0;
 			}
@@ -51,59 +51,59 @@ internal sealed class _SmallBasicProgram
 			TextWindow.ForegroundColor = "Green";
 			TextWindow.WriteLine("Escriba 1 para sí. Cualquier otro caracter se interpretará como no");
 			extranopredicado = TextWindow.Read();
-			if (!Primitive.ConvertToBoolean(extranopredicado == (Primitive)1.0))
+			if (!Primitive.ConvertToBoolean(extranopredicado == 1.0))
 			{
 				extranopredicado = 2.0;
 			}
-			bool posible = !(Primitive.ConvertToBoolean(extranopredicado == (Primitive)1.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)1.0));
+			bool posible = !(Primitive.ConvertToBoolean(extranopredicado == 1.0) && Primitive.ConvertToBoolean(extranosujeto == 1.0));
 			if (posible)
 			{
 				TextWindow.ForegroundColor = "White";
 				TextWindow.WriteLine("El término medio, ¿está incluido en el sujeto, es decir se agota todo en él? 1 para sí.");
 				incluidosujeto = TextWindow.Read();
-				if (!Primitive.ConvertToBoolean(incluidosujeto == (Primitive)"1"))
+				if (!Primitive.ConvertToBoolean(incluidosujeto == "1"))
 				{
 					incluidosujeto = 2.0;
 				}
-				if (!(Primitive.ConvertToBoolean(extranopredicado == (Primitive)1.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)2.0)))
+				if (!(Primitive.ConvertToBoolean(extranopredicado == 1.0) && Primitive.ConvertToBoolean(extranosujeto == 2.0)))
 				{
 					Program.Delay(2000.0);
 					TextWindow.WriteLine("El término medio, ¿está incluido en el predicado, es decir, se agota todo en él? 1 para sí. Cualquier otro carácter se interpretará como no");
 					incluidopredicado = TextWindow.Read();
-					if (!Primitive.ConvertToBoolean(incluidopredicado == (Primitive)"1"))
+					if (!Primitive.ConvertToBoolean(incluidopredicado == "1"))
 					{
 						incluidopredicado = 2.0;
 					}
 				}
-				posible = !(Primitive.ConvertToBoolean(incluidopredicado == (Primitive)1.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)1.0));
+				posible = !(Primitive.ConvertToBoolean(incluidopredicado == 1.0) && Primitive.ConvertToBoolean(extranosujeto == 1.0));
 			}
 			silogismo = 0;
 			if (posible)
 			{
 				Program.Delay(1000.0);
-				if (!(Primitive.ConvertToBoolean(incluidopredicado == (Primitive)1.0) && Primitive.ConvertToBoolean(incluidosujeto == (Primitive)1.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)2.0) && Primitive.ConvertToBoolean(extranopredicado == (Primitive)2.0)))
+				if (!(Primitive.ConvertToBoolean(incluidopredicado == 1.0) && Primitive.ConvertToBoolean(incluidosujeto == 1.0) && Primitive.ConvertToBoolean(extranosujeto == 2.0) && Primitive.ConvertToBoolean(extranopredicado == 2.0)))
 				{
-					if (Primitive.ConvertToBoolean(incluidopredicado == (Primitive)2.0) && Primitive.ConvertToBoolean(incluidosujeto == (Primitive)1.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)2.0) && Primitive.ConvertToBoolean(extranopredicado == (Primitive)2.0))
+					if (Primitive.ConvertToBoolean(incluidopredicado == 2.0) && Primitive.ConvertToBoolean(incluidosujeto == 1.0) && Primitive.ConvertToBoolean(extranosujeto == 2.0) && Primitive.ConvertToBoolean(extranopredicado == 2.0))
 					{
 						silogismo = 1;
 					}
-					else if (Primitive.ConvertToBoolean(incluidopredicado == (Primitive)1.0) && Primitive.ConvertToBoolean(incluidosujeto == (Primitive)2.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)2.0) && Primitive.ConvertToBoolean(extranopredicado == (Primitive)2.0))
+					else if (Primitive.ConvertToBoolean(incluidopredicado == 1.0) && Primitive.ConvertToBoolean(incluidosujeto == 2.0) && Primitive.ConvertToBoolean(extranosujeto == 2.0) && Primitive.ConvertToBoolean(extranopredicado == 2.0))
 					{
 						silogismo = 2;
 					}
-					else if (Primitive.ConvertToBoolean(incluidopredicado == (Primitive)2.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)1.0) && Primitive.ConvertToBoolean(extranopredicado == (Primitive)2.0))
+					else if (Primitive.ConvertToBoolean(incluidopredicado == 2.0) && Primitive.ConvertToBoolean(extranosujeto == 1.0) && Primitive.ConvertToBoolean(extranopredicado == 2.0))
 					{
 						silogismo = 3;
 					}
-					else if (Primitive.ConvertToBoolean(incluidosujeto == (Primitive)1.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)2.0) && Primitive.ConvertToBoolean(extranopredicado == (Primitive)1.0))
+					else if (Primitive.ConvertToBoolean(incluidosujeto == 1.0) && Primitive.ConvertToBoolean(extranosujeto == 2.0) && Primitive.ConvertToBoolean(extranopredicado == 1.0))
 					{
 						silogismo = 4;
 					}
-					else if (Primitive.ConvertToBoolean(extranopredicado == (Primitive)1.0) && Primitive.ConvertToBoolean(incluidosujeto == (Primitive)2.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)2.0))
+					else if (Primitive.ConvertToBoolean(extranopredicado == 1.0) && Primitive.ConvertToBoolean(incluidosujeto == 2.0) && Primitive.ConvertToBoolean(extranosujeto == 2.0))
 					{
 						silogismo = 5;
 					}
-					else if (Primitive.ConvertToBoolean(extranosujeto == (Primitive)2.0) && Primitive.ConvertToBoolean(extranosujeto == (Primitive)2.0) && Primitive.ConvertToBoolean(incluidosujeto == (Primitive)2.0) && Primitive.ConvertToBoolean(incluidopredicado == (Primitive)2.0))
+					else if (Primitive.ConvertToBoolean(extranosujeto == 2.0) && Primitive.ConvertToBoolean(extranosujeto == 2.0) && Primitive.ConvertToBoolean(incluidosujeto == 2.0) && Primitive.ConvertToBoolean(incluidopredicado == 2.0))
 					{
 						posible = false;
 					}
