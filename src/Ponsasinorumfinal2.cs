@@ -103,7 +103,7 @@ internal sealed class _SmallBasicProgram
 					{
 						silogismo = 5;
 					}
-					else if (Primitive.ConvertToBoolean(extranosujeto == 2.0) && Primitive.ConvertToBoolean(extranosujeto == 2.0) && Primitive.ConvertToBoolean(incluidosujeto == 2.0) && Primitive.ConvertToBoolean(incluidopredicado == 2.0))
+					else if (Primitive.ConvertToBoolean(extranosujeto == 2.0) && Primitive.ConvertToBoolean(incluidosujeto == 2.0) && Primitive.ConvertToBoolean(incluidopredicado == 2.0))
 					{
 						posible = false;
 					}
